@@ -8,12 +8,6 @@ public class Dorbedex : MonoBehaviour
 	public float speed=0.05f;
 	
 	void Update(){
-		// Clamping runs before this frame's movement, so y can pass 7 or 11 by one step until the
-		// next Update pulls it back.
-		if (transform.position.y <= 7f) 
-			transform.position = new Vector3(transform.position.x,7f, transform.position.z);
-		if (transform.position.y >= 11f) 
-			transform.position = new Vector3(transform.position.x,11f, transform.position.z);
 		transform.Translate(0,Input.GetAxis("Vertical") * 10 * Time.deltaTime,0);
 		
 		if (Input.touchCount > 0)
@@ -29,6 +23,9 @@ public class Dorbedex : MonoBehaviour
 
         }
 
-		
+		if (transform.position.y <= 7f) 
+			transform.position = new Vector3(transform.position.x,7f, transform.position.z);
+		if (transform.position.y >= 11f) 
+			transform.position = new Vector3(transform.position.x,11f, transform.position.z);
 	}
 }

@@ -59,8 +59,7 @@ public class LFAnim : PageAnimationBase
             LFTitleTxt.text = languageSetup.langObj.getNsetText("level") + " " + (TargetBoard.obj.LevelNo - 999);
         }
 
-        // Defaults to 0 when unset, which dims every heart.
-        livesLeft = PlayerPrefs.GetInt("GameLifes");
+        livesLeft = PlayerPrefs.GetInt("GameLifes", 5);
         Debug.Log(" livesLeft " + livesLeft);
 
         DisplayHearts();

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LController : MonoBehaviour
+{
+	public static bool ChallengeMode;
+}

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -12,7 +11,7 @@ public class SceneTests
 	public void MainShowsTheScreenThenCloses()
 	{
 		StringWriter output = new();
-		Console.SetOut(output);
+		System.Console.SetOut(output);
 		Main();
 		Assert.Contains("Level 1, Dorbedex y 11, flag y 5\nSound close\nScene LevelSelection", output.ToString());
 	}
@@ -25,7 +24,7 @@ public class SceneTests
 		page.gameObject.SetActive(true);
 		float scale = Character.transform.localScale.y;
 		Assert.Equal(10, page.transform.position.y);
-		Play(1);
+		Play(1.1f);
 		Assert.Equal(0, page.transform.position.y);
 		Assert.Equal(scale, Character.transform.localScale.y);
 		Assert.True(Character.Char.enabled);

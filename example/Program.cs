@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-// Does Unity's part: builds the scene and plays frames.
+// Unity's part: builds the scene, plays frames.
 public static class Program
 {
 	public static Dorbedex Player;

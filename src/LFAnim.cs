@@ -53,7 +53,7 @@ public class LFAnim : PageAnimationBase
                 }
             }
         }
-        else
+        else if (LFTitleTxt)
         {
             // Challenge levels are shown offset by 999, e.g. LevelNo 1000 reads as level 1.
             LFTitleTxt.text = languageSetup.langObj.getNsetText("level") + " " + (TargetBoard.obj.LevelNo - 999);

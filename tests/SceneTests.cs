@@ -36,7 +36,7 @@ public class SceneTests
 	public void FlagDropsOntoItsSpotAndIsRemoved()
 	{
 		LSFlagCharacter flag = LSFlagCharacter.obj;
-		flag.PlayAnim(new Vector3(2, 5, 0));
+		flag.PlayAnim(new(2, 5, 0));
 		Assert.Equal(25, flag.transform.position.y);
 		Play(0.5f);
 		Assert.Equal(15, flag.transform.position.y, 1);
